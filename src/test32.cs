@@ -17,7 +17,7 @@ class Test {
     Console.WriteLine(Encoding.ASCII.GetString(str));
   }
 
-  private static double test(double x) {
+  private static double CdfNorm(double x) {
     double[] a, y;
     a = new double[1] { x };
     y = new double[1];
@@ -28,10 +28,10 @@ class Test {
   static void Main() {
     PrintVersion();
     Console.WriteLine();
-    Console.WriteLine("vdCdfNorm( -1.0 ) = " + test(-1.0) );
-    Console.WriteLine("vdCdfNorm( -0.0 ) = " + test(-0.0) );
-    Console.WriteLine("vdCdfNorm(  0.0 ) = " + test(0.0) );
-    Console.WriteLine("vdCdfNorm(  1.0 ) = " + test(1.0) );
+    Console.WriteLine("vdCdfNorm( -1.0 ) = " + CdfNorm(-1.0) );
+    Console.WriteLine("vdCdfNorm( -0.0 ) = " + CdfNorm(-0.0) );
+    Console.WriteLine("vdCdfNorm(  0.0 ) = " + CdfNorm(0.0) );
+    Console.WriteLine("vdCdfNorm(  1.0 ) = " + CdfNorm(1.0) );
     Console.ReadKey();
   }
 }
